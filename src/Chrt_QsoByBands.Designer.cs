@@ -14,6 +14,7 @@ using System.Linq.Expressions;
 using System.Drawing;
 using System.Windows.Forms;
 using Jenga;
+using ServiceStack.OrmLite;
 
 
 

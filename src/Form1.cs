@@ -85,6 +85,8 @@ namespace Log4OM_Analysis_Tool
         private Bunifu.UI.WinForms.BunifuButton.BunifuButton bunifuButton12;
         private Bunifu.UI.WinForms.BunifuButton.BunifuButton bunifuButton13;
         private Log4OM_Analysis_Tool.Charts.Chart_QSOSBySigInfo chart_QSOSBySigInfo1;
+        private System.Windows.Forms.TabPage tabPage6;
+        private Log4OM_Analysis_Tool.Charts.Chart_QSOSByDXCC chart_QSOSByDXCC1;
 
         /// <summary>
         /// Required designer variable.
@@ -461,8 +463,7 @@ namespace Log4OM_Analysis_Tool
         }
 
         /// <summary>
-        /// Last-year preset for the station chart. It sets the range but never calls Render, so the
-        /// chart keeps showing the old data until it is redrawn by other means.
+        /// Last-year preset for the station chart: it sets the range and redraws.
         /// </summary>
         private void bunifuButton20_Click(object sender, EventArgs e)
         {
@@ -478,6 +479,7 @@ namespace Log4OM_Analysis_Tool
 
             chart_QSOSByStation1.start = bunifuDatePicker12.Value;
             chart_QSOSByStation1.end = bunifuDatePicker13.Value;
+            chart_QSOSByStation1.Render();
         }
 
         /// <summary>

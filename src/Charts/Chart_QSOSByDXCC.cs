@@ -21,13 +21,11 @@ namespace Log4OM_Analysis_Tool.Charts
 
         /// <summary>
         /// InitializeComponent must run first because it creates Canvas and jengaLock1, which later
-        /// steps rely on. Labels are read only here, so Render changes data and colours but keeps
-        /// these labels.
+        /// steps rely on.
         /// </summary>
         public Chart_QSOSByDXCC()
         {
             InitializeComponent();
-            Canvas.Labels = DataSource.GetLabels().ToArray();
             Canvas.Title = "QSOCOUNTBYDXCC";
             ApplyThemne();
             Render();
@@ -62,6 +60,7 @@ namespace Log4OM_Analysis_Tool.Charts
             if (Jenga.Mode.IsDesignMode())
                 return;
             series_getqsocount.Label = "QSOCountByDXCC";
+            Canvas.Labels = DataSource.GetLabels().ToArray();
             series_getqsocount.Data = DataSource.GetQSOCount();
             series_getqsocount.BorderColor = DataSource.GetColors("QSOCountByDXCC");
             // Fill uses the same colours with alpha forced to 100 of 255, so bars are translucent

@@ -21,15 +21,13 @@ namespace Log4OM_Analysis_Tool.Charts
 
         /// <summary>
         /// InitializeComponent must run first because it creates Canvas, which every later step
-        /// writes to. Labels are read only here, so Render changes data and colours but keeps these
-        /// labels.
+        /// writes to.
         /// </summary>
         public Chart_QSOSBySigInfo()
         {
             InitializeComponent();
             // Render runs before any caller can set start and end, so the first query sees both as
             // default(DateTime).
-            Canvas.Labels = DataSource.GetLabels().ToArray();
             Canvas.Title = "QSOCOUNT BY SIG INFO";
             ApplyThemne();
             Render();
@@ -69,6 +67,7 @@ namespace Log4OM_Analysis_Tool.Charts
             DataSource.start = start;
 
             series_getqsocount.Label = "QSOCountBy SigInfo";
+            Canvas.Labels = DataSource.GetLabels().ToArray();
             series_getqsocount.Data = DataSource.GetQSOCount();
             series_getqsocount.BorderColor = DataSource.GetColors("QSOCountBySigInfo");
             // Fill uses the same colours with alpha forced to 100 of 255, so bars are translucent

@@ -1,0 +1,16 @@
+-- The table `log` that Models.Log maps.
+CREATE TABLE IF NOT EXISTS `log` (
+  `qsoid` BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `callsign` VARCHAR(32) NOT NULL DEFAULT '',
+  `band` VARCHAR(16) NOT NULL DEFAULT '',
+  `mode` VARCHAR(16) NOT NULL DEFAULT '',
+  `qsodate` DATETIME NOT NULL,
+  `address` VARCHAR(255) NOT NULL DEFAULT '',
+  `age` INT NOT NULL DEFAULT 0,
+  `aindex` FLOAT NOT NULL DEFAULT 0,
+  `country` VARCHAR(64) NOT NULL DEFAULT '',
+  `dxcc` INT NOT NULL DEFAULT 0,
+  `state` VARCHAR(32) NOT NULL DEFAULT '',
+  `siginfo` VARCHAR(64) NOT NULL DEFAULT '',
+  `mysiginfo` VARCHAR(64) NOT NULL DEFAULT ''
+) DEFAULT CHARSET=utf8mb4;
