@@ -50,11 +50,14 @@ namespace Jenga
 
     /// <summary>
     /// The program's database connection: an open connection on the connection string named Log4OM in the
-    /// program's config file, opened anew when that string has changed (Kimtoo.DbManager.Connections saves it).
+    /// program's config file, opened anew after Kimtoo.DbManager.Connections has saved another string.
     /// </summary>
     public static class Kt
     {
         internal const string ConnectionName = "Log4OM";
+
+        /// <summary>Set by the dialog's Save as well, since Mono reads a config file only once.</summary>
+        internal static string ConnectionString = ConfigurationManager.ConnectionStrings[ConnectionName].ConnectionString;
 
         private static MySqlConnection db;
         private static string dbConnectionString;
@@ -63,13 +66,12 @@ namespace Jenga
         {
             get
             {
-                var connectionString = ConfigurationManager.ConnectionStrings[ConnectionName].ConnectionString;
-                if (db == null || connectionString != dbConnectionString)
+                if (db == null || ConnectionString != dbConnectionString)
                 {
                     db?.Dispose();
-                    db = new MySqlConnection(connectionString);
+                    db = new MySqlConnection(ConnectionString);
                     db.Open();
-                    dbConnectionString = connectionString;
+                    dbConnectionString = ConnectionString;
                 }
                 return db;
             }

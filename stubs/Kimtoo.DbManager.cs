@@ -49,7 +49,7 @@ namespace Kimtoo.DbManager
                         return;
                     setting.ConnectionString = box.Text;
                     config.Save();
-                    ConfigurationManager.RefreshSection("connectionStrings");
+                    Kt.ConnectionString = box.Text;
                     dialog.DialogResult = DialogResult.OK;
                 };
                 dialog.Controls.AddRange(new Control[] { box, test, save, cancel });
