@@ -128,7 +128,7 @@ namespace Log4OM_Analysis_Tool.Pages
 
         private void grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0 && e.ColumnIndex != avatar.Index)
+            if (e.RowIndex >= 0)
                 edited = (Log)grid.Rows[e.RowIndex].DataBoundItem;
         }
 
