@@ -88,6 +88,7 @@ namespace Bunifu.Charts.WinForms
             int top = TitlePadding * 2 + textHeight;
             int bottom = Height - textHeight - TitlePadding;
             using (var text = new SolidBrush(ForeColor))
+            using (var centred = new StringFormat { Alignment = StringAlignment.Center })
             {
                 e.Graphics.DrawString(Title, Font, text, TitlePadding, TitlePadding);
                 if (labels.Length == 0 || bottom <= top)
@@ -110,7 +111,7 @@ namespace Bunifu.Charts.WinForms
                     }
                 }
                 for (int i = 0; i < labels.Length; i++)
-                    e.Graphics.DrawString(labels[i], Font, text, new RectangleF(i * slot, bottom, slot, textHeight), new StringFormat { Alignment = StringAlignment.Center });
+                    e.Graphics.DrawString(labels[i], Font, text, new RectangleF(i * slot, bottom, slot, textHeight), centred);
             }
         }
 
