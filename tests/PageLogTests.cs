@@ -41,7 +41,8 @@ namespace Tests
 
                     var first = (Log)grid.Rows[0].DataBoundItem;
                     grid.CurrentCell = grid.Rows[0].Cells["callsign"];
-                    grid.CurrentCell.Value = "N0EDIT";
+                    Assert.True(grid.BeginEdit(true));
+                    grid.EditingControl.Text = "N0EDIT";
                     grid.CurrentCell = grid.Rows[1].Cells["callsign"];
                     Assert.Equal("N0EDIT", Kt.Db.ExecuteScalar<string>("SELECT callsign FROM log WHERE qsoid = @qsoid", first));
 

@@ -84,7 +84,7 @@ namespace Log4OM_Analysis_Tool.Pages
         {
             int pages = Math.Max(1, (shown.Count + PageSize - 1) / PageSize);
             page = Math.Max(0, Math.Min(index, pages - 1));
-            grid.DataSource = shown.Skip(page * PageSize).Take(PageSize).ToList();
+            grid.DataSource = new System.ComponentModel.BindingList<Log>(shown.Skip(page * PageSize).Take(PageSize).ToList());
             lbl_page.Text = $"Page {page + 1} of {pages}";
         }
 
