@@ -76,7 +76,7 @@ namespace Log4OM_Analysis_Tool
                     var cnt = i.GetType().GetProperty("Key");
                     var value = cnt.GetValue(i);
 
-                    collection.Add(value.ToString());
+                    collection.Add(Convert.ToString(value));
                 }
                 return collection;
             }

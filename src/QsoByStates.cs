@@ -41,7 +41,7 @@ namespace Log4OM_Analysis_Tool
                 // Rows are sorted by state first, so states with equal counts come out in
                 // descending state order after the stable count sort. Grouping uses the state text
                 // as stored, so different spellings form separate bars.
-                var query = tempLog.Where(l => (l.country.Equals("United States") || l.country.Equals("USA")) && l.qsodate >= start && l.qsodate <= end).OrderByDescending(g => g.state).GroupBy(l => l.state).Select(l => new { Key = l.Key, Count = l.Count() }).OrderByDescending(g => g.Count);
+                var query = tempLog.Where(l => ("United States".Equals(l.country) || "USA".Equals(l.country)) && l.qsodate >= start && l.qsodate <= end).OrderByDescending(g => g.state).GroupBy(l => l.state).Select(l => new { Key = l.Key, Count = l.Count() }).OrderByDescending(g => g.Count);
 
                 foreach (var i in query)
                 {
@@ -73,7 +73,7 @@ namespace Log4OM_Analysis_Tool
                 var tempLog = OrmLiteReadExpressionsApi.LoadSelect<Log>(Kt.Db);
                 // Kept identical to GetQSOCount's query so each label stays paired with its count
                 // by index.
-                var query = tempLog.Where(l => (l.country.Equals("United States") || l.country.Equals("USA")) && l.qsodate >= start && l.qsodate <= end).OrderByDescending(g => g.state).GroupBy(l => l.state).Select(l => new { Key = l.Key, Count = l.Count() }).OrderByDescending(g => g.Count);
+                var query = tempLog.Where(l => ("United States".Equals(l.country) || "USA".Equals(l.country)) && l.qsodate >= start && l.qsodate <= end).OrderByDescending(g => g.state).GroupBy(l => l.state).Select(l => new { Key = l.Key, Count = l.Count() }).OrderByDescending(g => g.Count);
 
                 foreach (var i in query)
                 {

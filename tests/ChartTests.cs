@@ -1,3 +1,5 @@
+using Dapper;
+using Jenga;
 using System;
 using System.Linq;
 using Xunit;
@@ -63,6 +65,29 @@ namespace Tests
                 Field<System.Windows.Forms.DateTimePicker>(form, "bunifuDatePicker11").Value = new DateTime(Year - 1, 12, 31);
                 Click(form, "tabPage4", "bunifuButton14");
                 AssertChart(Field<object>(form, "chart_QSOSByCountry1"), new[] { "Japan", "Brazil", "Austria" }, new[] { 1.0, 2, 3 });
+            }
+        }
+
+        [Fact]
+        public void ARowWithNoCountryStopsNeitherTheStartNorTheCountryAndStateCharts()
+        {
+            // db/log.sql stores '' for a missing country; a log table that allows NULL there may hold one.
+            Kt.Db.Execute("ALTER TABLE log MODIFY country VARCHAR(64) NULL");
+            try
+            {
+                var day = new DateTime(Year - 1, 5, 1);
+                Fill(new[] { Qso(day, country: "USA", state: "TX"), Qso(day, country: "USA", state: "TX"), Qso(day), Qso(day, country: null, state: "CA") });
+                using (var form = Open())
+                {
+                    Click(form, "tabPage4", "bunifuButton17");
+                    AssertChart(Field<object>(form, "chart_QSOSByCountry1"), new[] { "USA", "Japan", "" }, new[] { 2.0, 1, 1 });
+                    Click(form, "tabPage3", "bunifuButton9");
+                    AssertChart(Field<object>(form, "chart_QSOSByState1"), new[] { "TX" }, new[] { 2.0 });
+                }
+            }
+            finally
+            {
+                Kt.Db.Execute("DELETE FROM log; ALTER TABLE log MODIFY country VARCHAR(64) NOT NULL DEFAULT ''");
             }
         }
 
