@@ -40,7 +40,7 @@ namespace Log4OM_Analysis_Tool
             else
             {
                 var collection = new List<double>();
-                var tempLog = OrmLiteReadExpressionsApi.LoadSelect<Log>(Kt.Db);
+                var tempLog = Kt.Db.LoadSelect<Log>();
                 // GroupBy keeps groups in the order keys first appear, so the descending sort by
                 // country sets the bar order. Countries appear Z to A, not by count, and nothing
                 // is cut off.
@@ -66,7 +66,7 @@ namespace Log4OM_Analysis_Tool
             else
             {
                 var collection = new List<string>();
-                var tempLog = OrmLiteReadExpressionsApi.LoadSelect<Log>(Kt.Db);
+                var tempLog = Kt.Db.LoadSelect<Log>();
                 // Must stay identical to the query in GetQSOCount, or labels and counts will no
                 // longer line up.
                 var query = tempLog.Where(l => l.qsodate >= start && l.qsodate <= end).OrderByDescending(l => l.country).GroupBy(l => l.country).Select(l => new { Key = l.Key, Count = l.Count() });

@@ -35,7 +35,7 @@ namespace Log4OM_Analysis_Tool
                 // The check comes after Add, so up to 101 groups are returned, not 100. GetLabels
                 // uses the same cut-off so both lists stay the same length.
                 int limit = 0;
-                var tempLog = OrmLiteReadExpressionsApi.LoadSelect<Log>(Kt.Db);
+                var tempLog = Kt.Db.LoadSelect<Log>();
                 // Sorted by count, largest first. Ties keep group first-appearance order from the
                 // loaded rows, because OrderByDescending is stable.
                 var query = tempLog.GroupBy(l => l.dxcc).Select(l => new { Key = l.Key, Count = l.Count() }).OrderByDescending(g => g.Count);
@@ -65,7 +65,7 @@ namespace Log4OM_Analysis_Tool
             {
                 int limit = 0;
                 var collection = new List<string>();
-                var tempLog = OrmLiteReadExpressionsApi.LoadSelect<Log>(Kt.Db);
+                var tempLog = Kt.Db.LoadSelect<Log>();
                 // Same query and cut-off as GetQSOCount. If either one changes alone, labels no
                 // longer match counts.
                 var query = tempLog.GroupBy(l => l.dxcc).Select(l => new { Key = l.Key, Count = l.Count() }).OrderByDescending(g => g.Count);

@@ -37,7 +37,7 @@ namespace Log4OM_Analysis_Tool
             {
                 var collection = new List<double>();
                 double limit = 0;
-                var tempLog = OrmLiteReadExpressionsApi.LoadSelect<Log>(Kt.Db);
+                var tempLog = Kt.Db.LoadSelect<Log>();
                 // The first sort by siginfo decides how groups with the same count are ordered,
                 // because the final count sort is stable. For example, two references with 7 QSOs
                 // each appear in descending name order.
@@ -70,7 +70,7 @@ namespace Log4OM_Analysis_Tool
             {
                 var collection = new List<string>();
                 int limit = 0;
-                var tempLog = OrmLiteReadExpressionsApi.LoadSelect<Log>(Kt.Db);
+                var tempLog = Kt.Db.LoadSelect<Log>();
                 // Must match GetQSOCount's query exactly. The chart pairs labels and counts only
                 // by position.
                 var query = tempLog.Where(l => l.qsodate >= start && l.qsodate <= end && !l.siginfo.Equals("")).OrderByDescending(l => l.siginfo).GroupBy(l => l.siginfo).Select(l => new { Key = l.Key, Count = l.Count() }).OrderByDescending(g => g.Count);

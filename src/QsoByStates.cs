@@ -37,7 +37,7 @@ namespace Log4OM_Analysis_Tool
             {
                 var collection = new List<double>();
                 double limit = 0;
-                var tempLog = OrmLiteReadExpressionsApi.LoadSelect<Log>(Kt.Db);
+                var tempLog = Kt.Db.LoadSelect<Log>();
                 // Rows are sorted by state first, so states with equal counts come out in
                 // descending state order after the stable count sort. Grouping uses the state text
                 // as stored, so different spellings form separate bars.
@@ -70,7 +70,7 @@ namespace Log4OM_Analysis_Tool
             {
                 var collection = new List<string>();
                 int limit = 0;
-                var tempLog = OrmLiteReadExpressionsApi.LoadSelect<Log>(Kt.Db);
+                var tempLog = Kt.Db.LoadSelect<Log>();
                 // Kept identical to GetQSOCount's query so each label stays paired with its count
                 // by index.
                 var query = tempLog.Where(l => ("United States".Equals(l.country) || "USA".Equals(l.country)) && l.qsodate >= start && l.qsodate <= end).OrderByDescending(g => g.state).GroupBy(l => l.state).Select(l => new { Key = l.Key, Count = l.Count() }).OrderByDescending(g => g.Count);

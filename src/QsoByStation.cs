@@ -36,7 +36,7 @@ namespace Log4OM_Analysis_Tool
             {
                 var collection = new List<double>();
                 double limit = 0;
-                var tempLog = OrmLiteReadExpressionsApi.LoadSelect<Log>(Kt.Db);
+                var tempLog = Kt.Db.LoadSelect<Log>();
                 // Counts run from largest to smallest. Equal counts keep the earlier
                 // descending-callsign order, because OrderByDescending is stable.
                 var query = tempLog.Where(l => l.qsodate >= start && l.qsodate <= end).OrderByDescending(l => l.callsign).GroupBy(l => l.callsign).Select(l => new { Key = l.Key, Count = l.Count() }).OrderByDescending(g => g.Count);
@@ -68,7 +68,7 @@ namespace Log4OM_Analysis_Tool
             {
                 var collection = new List<string>();
                 int limit = 0;
-                var tempLog = OrmLiteReadExpressionsApi.LoadSelect<Log>(Kt.Db);
+                var tempLog = Kt.Db.LoadSelect<Log>();
                 // Same filter, sort and grouping as GetQSOCount. The label at index i names the
                 // bar at index i only while both queries stay identical.
                 var query = tempLog.Where(l => l.qsodate >= start && l.qsodate <= end).OrderByDescending(l => l.callsign).GroupBy(l => l.callsign).Select(l => new { Key = l.Key, Count = l.Count() }).OrderByDescending(g => g.Count);

@@ -63,7 +63,7 @@ namespace Log4OM_Analysis_Tool.Pages
 
         private void LoadRows()
         {
-            var all = OrmLiteReadExpressionsApi.LoadSelect<Log>(Kt.Db);
+            var all = Kt.Db.LoadSelect<Log>();
             rows = DataLimit > 0 ? all.Take(DataLimit).ToList() : all;
             Search();
         }
