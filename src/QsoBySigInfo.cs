@@ -36,7 +36,7 @@ namespace Log4OM_Analysis_Tool
             else
             {
                 var collection = new List<double>();
-                double limit = 0;
+                int limit = 0;
                 var tempLog = Kt.Db.LoadSelect<Log>();
                 // The first sort by siginfo decides how groups with the same count are ordered,
                 // because the final count sort is stable. For example, two references with 7 QSOs

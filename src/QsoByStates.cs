@@ -36,7 +36,7 @@ namespace Log4OM_Analysis_Tool
             else
             {
                 var collection = new List<double>();
-                double limit = 0;
+                int limit = 0;
                 var tempLog = Kt.Db.LoadSelect<Log>();
                 // Rows are sorted by state first, so states with equal counts come out in
                 // descending state order after the stable count sort. Grouping uses the state text

@@ -35,7 +35,7 @@ namespace Log4OM_Analysis_Tool
             else
             {
                 var collection = new List<double>();
-                double limit = 0;
+                int limit = 0;
                 var tempLog = Kt.Db.LoadSelect<Log>();
                 // Counts run from largest to smallest. Equal counts keep the earlier
                 // descending-callsign order, because OrderByDescending is stable.
