@@ -27,7 +27,7 @@ namespace Log4OM_Analysis_Tool.Charts
         {
             InitializeComponent();
             Canvas.Title = "QSOCOUNTBYBAND";
-            ApplyThemne();
+            ApplyTheme();
             Render();
         }
 
@@ -39,7 +39,7 @@ namespace Log4OM_Analysis_Tool.Charts
             Canvas.XAxesForeColor = Canvas.BackColor;
         }
 
-        void ApplyThemne()
+        void ApplyTheme()
         {
             this.BackColor = Jenga.Theme.BackColor;
             Canvas.BackColor = Jenga.Theme.BackColor;

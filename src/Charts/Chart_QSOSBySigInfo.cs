@@ -29,7 +29,7 @@ namespace Log4OM_Analysis_Tool.Charts
             // Render runs before any caller can set start and end, so the first query sees both as
             // default(DateTime).
             Canvas.Title = "QSOCOUNT BY SIG INFO";
-            ApplyThemne();
+            ApplyTheme();
             Render();
         }
 
@@ -41,7 +41,7 @@ namespace Log4OM_Analysis_Tool.Charts
             Canvas.XAxesForeColor = Canvas.BackColor;
         }
 
-        void ApplyThemne()
+        void ApplyTheme()
         {
             this.BackColor = Jenga.Theme.BackColor;
             Canvas.BackColor = Jenga.Theme.BackColor;
