@@ -187,8 +187,7 @@ namespace Log4OM_Analysis_Tool
 
         /// <summary>
         /// Year-to-date preset for the band chart: the range runs from 1 January of the current
-        /// year up to now. The local end of 31 December is computed but not used, because the upper
-        /// picker takes DateTime.Now.
+        /// year up to now.
         /// </summary>
         private void btn_ytd_Click(object sender, EventArgs e)
         {
@@ -196,7 +195,6 @@ namespace Log4OM_Analysis_Tool
             int year = int.Parse(strYear);
             
             DateTime start = new DateTime(year, 1, 1);
-            DateTime end = new DateTime(year, 12, 31);
 
             this.bunifuDatePicker1.Value = start;
             this.bunifuDatePicker2.Value = DateTime.Now;
@@ -255,8 +253,7 @@ namespace Log4OM_Analysis_Tool
         }
 
         /// <summary>
-        /// Year-to-date preset for the modes chart: from 1 January of this year to now. The 31
-        /// December end is not applied.
+        /// Year-to-date preset for the modes chart: from 1 January of this year to now.
         /// </summary>
         private void bunifuButton3_Click_1(object sender, EventArgs e)
         {
@@ -265,7 +262,6 @@ namespace Log4OM_Analysis_Tool
             
 
             DateTime start = new DateTime(year, 1, 1);
-            DateTime end = new DateTime(year, 12, 31);
 
             this.bunifuDatePicker3.Value = start;
             this.bunifuDatePicker4.Value = DateTime.Now;
@@ -354,7 +350,6 @@ namespace Log4OM_Analysis_Tool
             
 
             DateTime start = new DateTime(year, 1, 1);
-            DateTime end = new DateTime(year, 12, 31);
 
             this.bunifuDatePicker5.Value = start;
             this.bunifuDatePicker6.Value = DateTime.Now;
@@ -493,7 +488,6 @@ namespace Log4OM_Analysis_Tool
 
 
             DateTime start = new DateTime(year, 1, 1);
-            DateTime end = new DateTime(year, 12, 31);
 
             bunifuDatePicker12.Value = start;
             bunifuDatePicker13.Value = DateTime.Now;
@@ -620,7 +614,6 @@ namespace Log4OM_Analysis_Tool
 
 
             DateTime start = new DateTime(year, 1, 1);
-            DateTime end = new DateTime(year, 12, 31);
 
             bunifuDatePicker7.Value = start;
             bunifuDatePicker8.Value = DateTime.Now;
