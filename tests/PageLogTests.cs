@@ -59,6 +59,16 @@ namespace Tests
                     button("btn_delete").PerformClick();
                     Assert.Equal(35, count());
                     Assert.Equal(5, grid.Rows.Count);
+
+                    // A row-header click under Mono selects the row and leaves the current cell where it was.
+                    Func<object, long> stored = log => Kt.Db.ExecuteScalar<long>("SELECT COUNT(*) FROM log WHERE qsoid = @qsoid", log);
+                    var current = grid.Rows[0].DataBoundItem;
+                    var selected = grid.Rows[2].DataBoundItem;
+                    grid.CurrentCell = grid.Rows[0].Cells["callsign"];
+                    grid.Rows[2].Selected = true;
+                    button("btn_delete").PerformClick();
+                    Assert.Equal(0, stored(selected));
+                    Assert.Equal(1, stored(current));
                 }
             }
         }

@@ -115,9 +115,13 @@ namespace Log4OM_Analysis_Tool.Pages
             ShowPage(int.MaxValue);
         }
 
+        /// <summary>
+        /// Deletes the selected row, else the current one: a row-header click under Mono selects a row but
+        /// leaves the current row where it was.
+        /// </summary>
         private void btn_delete_Click(object sender, EventArgs e)
         {
-            var log = grid.CurrentRow?.DataBoundItem as Log;
+            var log = (grid.SelectedRows.Count > 0 ? grid.SelectedRows[0] : grid.CurrentRow)?.DataBoundItem as Log;
             if (log == null || (BeforeDelete != null && !BeforeDelete(log)))
                 return;
             Kt.Db.Delete(log);
